@@ -1,5 +1,65 @@
 public partial class ylb_Class : System.Web.Services.Protocols.SoapHttpClientProtocol {
     
+    private get_lb_users_listCompletedEventHandler ko;
+    
+    private get_lb_countCompletedEventHandler kp;
+    
+    private get_lb_listCompletedEventHandler kq;
+    
+    private add_lbCompletedEventHandler kr;
+    
+    private get_qx_group_listCompletedEventHandler kt;
+    
+    private get_qx_group_list_byroomCompletedEventHandler ku;
+    
+    private admin_get_lm_listCompletedEventHandler kv;
+    
+    private add_lmCompletedEventHandler kw;
+    
+    private update_lmCompletedEventHandler kx;
+    
+    private get_lm_paridCompletedEventHandler ky;
+    
+    private get_lm_max_idCompletedEventHandler kz;
+    
+    private get_llrw_list_byusernameCompletedEventHandler la;
+    
+    private add_llrwCompletedEventHandler lb;
+    
+    private add_llrw_sjCompletedEventHandler lc;
+    
+    private getmodel_llrwCompletedEventHandler ld;
+    
+    private del_llrwCompletedEventHandler le;
+    
+    private del_llrw_nostarCompletedEventHandler lf;
+    
+    private del_llrw_qlCompletedEventHandler lg;
+    
+    private get_llrw_bzCompletedEventHandler lh;
+    
+    private update_llrw_bzCompletedEventHandler li;
+    
+    private update_llrw_isycCompletedEventHandler lj;
+    
+    private update_phone_llrw_isycCompletedEventHandler lk;
+    
+    private update_llrw_statusCompletedEventHandler ll;
+    
+    private update_llrw_status_dangongCompletedEventHandler ln;
+    
+    private get_llrw_starCompletedEventHandler lo;
+    
+    private get_llrw_idCompletedEventHandler lp;
+    
+    private get_llrw_id_phoneCompletedEventHandler lr;
+    
+    private get_llrwCompletedEventHandler ls;
+    
+    private get_llrw_phoneCompletedEventHandler lt;
+    
+    private update_llrw_sfCompletedEventHandler lu;
+    
     /// <summary>
     /// Every event in this class uses the same lock-free loop for add and remove. It exists so that
     /// a subscribe or unsubscribe on one thread cannot overwrite a change made at the same moment
@@ -756,3 +816,93 @@ public partial class ylb_Class : System.Web.Services.Protocols.SoapHttpClientPro
         }
     }
 }
+
+/// <remarks/>
+public delegate void get_lb_users_listCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_lb_countCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_lb_listCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void add_lbCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_qx_group_listCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_qx_group_list_byroomCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void admin_get_lm_listCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void add_lmCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void update_lmCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_lm_paridCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_lm_max_idCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_llrw_list_byusernameCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void add_llrwCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void add_llrw_sjCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void getmodel_llrwCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void del_llrwCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void del_llrw_nostarCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void del_llrw_qlCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_llrw_bzCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void update_llrw_bzCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void update_llrw_isycCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void update_phone_llrw_isycCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void update_llrw_statusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void update_llrw_status_dangongCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_llrw_starCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_llrw_idCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_llrw_id_phoneCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_llrwCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_llrw_phoneCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void update_llrw_sfCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);

@@ -12,7 +12,123 @@
 // 
 
 
+/// <remarks/>
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Web.Services.WebServiceBindingAttribute(Name="ylb_ClassSoap", Namespace="http://tempuri.org/")]
 public partial class ylb_Class : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    
+    private add_qx_usersCompletedEventHandler hx;
+    
+    private get_qx_users_listCompletedEventHandler hy;
+    
+    private get_users_level5CompletedEventHandler hz;
+    
+    private add_yzmCompletedEventHandler ia;
+    
+    private get_yzmCompletedEventHandler ib;
+    
+    private get_yzm_listCompletedEventHandler ie;
+    
+    private search_yzm_listCompletedEventHandler ig;
+    
+    private get_cz_listCompletedEventHandler ih;
+    
+    private get_cz_list_countCompletedEventHandler ii;
+    
+    private add_czCompletedEventHandler ij;
+    
+    private add_jf_czCompletedEventHandler ik;
+    
+    private get_jf_cz_listCompletedEventHandler il;
+    
+    private get_jf_cz_list_countCompletedEventHandler im;
+    
+    private get_room_jfCompletedEventHandler io;
+    
+    private get_dl_money_listCompletedEventHandler iq;
+    
+    private get_dl_money_countCompletedEventHandler ir;
+    
+    private dl_txCompletedEventHandler it;
+    
+    private get_dl_tx_listCompletedEventHandler iu;
+    
+    private admin_dl_money_listCompletedEventHandler iv;
+    
+    private admin_dz_moneyCompletedEventHandler iw;
+    
+    private admin_del_dl_moneyCompletedEventHandler iz;
+    
+    private admin_dl_money_info_listCompletedEventHandler ja;
+    
+    private admin_dl_listCompletedEventHandler jb;
+    
+    private admin_dl_money_info_list_countCompletedEventHandler jc;
+    
+    private add_dlCompletedEventHandler jd;
+    
+    private update_dlCompletedEventHandler je;
+    
+    private is_dlCompletedEventHandler jf;
+    
+    private add_smsCompletedEventHandler jg;
+    
+    private update_users_smsCompletedEventHandler jh;
+    
+    private get_users_jfCompletedEventHandler ji;
+    
+    /// <remarks/>
+    public ylb_Class(string url) {
+        this.Url = url;
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/get_room_jf", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    public string get_room_jf(string room) {
+        object[] results = this.Invoke("get_room_jf", new object[] {
+                    room});
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/get_jf_cz_list_count", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    public string get_jf_cz_list_count(string where, string userName, string userPassword) {
+        object[] results = this.Invoke("get_jf_cz_list_count", new object[] {
+                    where, userName, userPassword});
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/get_dl_money_count", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    public string get_dl_money_count(string sql) {
+        object[] results = this.Invoke("get_dl_money_count", new object[] {
+                    sql});
+        return ((string)(results[0]));
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/get_jf_cz_list", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    public System.Data.DataTable get_jf_cz_list(string select, string where, string order, string from, string to, string userName, string userPassword) {
+        object[] results = this.Invoke("get_jf_cz_list", new object[] {
+                    select, where, order, from, to, userName, userPassword});
+        return ((System.Data.DataTable)(results[0]));
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/add_jf_cz", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    public void add_jf_cz(string username, string money, string num, string userName, string userPassword) {
+        this.Invoke("add_jf_cz", new object[] {
+                    username, money, num, userName, userPassword});
+    }
+    
+    /// <remarks/>
+    [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/get_users_jf", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+    public string get_users_jf(string username) {
+        object[] results = this.Invoke("get_users_jf", new object[] {
+                    username});
+        return ((string)(results[0]));
+    }
     
     private static void AddHandler<T>(ref T field, T value) where T : class {
         T current = field;
@@ -214,3 +330,93 @@ public partial class ylb_Class : System.Web.Services.Protocols.SoapHttpClientPro
         remove { RemoveHandler(ref ji, value); }
     }
 }
+
+/// <remarks/>
+public delegate void add_qx_usersCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_qx_users_listCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_users_level5CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void add_yzmCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_yzmCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_yzm_listCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void search_yzm_listCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_cz_listCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_cz_list_countCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void add_czCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void add_jf_czCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_jf_cz_listCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_jf_cz_list_countCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_room_jfCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_dl_money_listCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_dl_money_countCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void dl_txCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_dl_tx_listCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void admin_dl_money_listCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void admin_dz_moneyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void admin_del_dl_moneyCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void admin_dl_money_info_listCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void admin_dl_listCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void admin_dl_money_info_list_countCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void add_dlCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void update_dlCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void is_dlCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void add_smsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void update_users_smsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+/// <remarks/>
+public delegate void get_users_jfCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
