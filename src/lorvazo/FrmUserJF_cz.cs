@@ -100,7 +100,6 @@ namespace lorvazo
                     Point _p4 = new Point(_tabBounds.X + _tabBounds.Width - 3, _tabBounds.Y + 3);
                     e.Graphics.DrawLine(_pen, _p3, _p4);
                 }
-                e.Graphics.Dispose();
 
             }
             catch (System.Exception err)
@@ -120,7 +119,7 @@ namespace lorvazo
                 _tabRect.Height = CLOSE_SIZE;
                 if (_point.X > _tabRect.X && _point.X < _tabRect.Right && _point.Y > _tabRect.Y && _point.Y < _tabRect.Bottom)
                 {
-                    if (tabControl1.SelectedTab.Text != "会员列表")
+                    if (tabControl1.SelectedTab.Text != "充值记录")
                     {
                         tabControl1.TabPages.Remove(tabControl1.SelectedTab);
                     }
