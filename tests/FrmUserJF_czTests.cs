@@ -31,6 +31,8 @@ namespace lorvazo.Tests
                 Assert.False(Grid(form).Columns["id"].Visible);
                 Assert.False(form.Get<ComboBox>("cmb_room").Visible);
             }
+            using (FrmUserJF_cz form = Screen.Open("op_T1", 9, "T1"))
+                Assert.Equal("共25条", form.TextOf("lb_countusers"));
         }
 
         [Fact]
@@ -111,7 +113,6 @@ namespace lorvazo.Tests
                 Assert.Equal(ids[0], first());
                 form.Get<ComboBox>("cb_page").SelectedIndex = 2;
                 Assert.Equal(ids[40], first());
-                form.Press("btn_sy");
                 form.Get<ComboBox>("cb_count").SelectedIndex = 1;
                 Assert.Equal("共1页", form.TextOf("lb_pageall"));
                 Assert.Equal(45, Grid(form).Rows.Count);
@@ -132,6 +133,9 @@ namespace lorvazo.Tests
                 Assert.Equal("共" + pages + "页", form.TextOf("lb_pageall"));
                 Assert.Equal(pages > 1, form.Get<Button>("btn_wy").Enabled);
                 form.Press("btn_wy");
+                Assert.Equal(rows - (pages - 1) * 20, Grid(form).Rows.Count);
+                form.Press("btn_sy");
+                form.Get<ComboBox>("cb_page").SelectedIndex = pages - 1;
                 Assert.Equal(rows - (pages - 1) * 20, Grid(form).Rows.Count);
             }
         }

@@ -140,7 +140,7 @@ namespace lorvazo
             sl += "lx  as 类型,";
             sl += "cz_time as 充值时间,";
             sl += "dd as 订单,tjr as 推荐人,tjr_money as 佣金,room as 平台,room_money as 分成,tg_username as 推广员,tg_money as 提成";
-            if (CPublic.M_users.userLevel < 9)
+            if (CPublic.M_users.userLevel <= 9)
             {
                 str = " room='" + CPublic.room + "'";
                 if (cx_str != "")
@@ -187,7 +187,8 @@ namespace lorvazo
             }
             catch (Exception err)
             {
-
+                MessageBox.Show("访问超时，请稍后再试！" + err.Message);
+                return;
             }
             int a = (TotalCount % count);
             if (a == 0)
@@ -207,6 +208,11 @@ namespace lorvazo
             if (pageall == 0)
             {
                 pageall = 1;
+            }
+            if (page > pageall)
+            {
+                page = pageall;
+                p = page;
             }
             cb_page.Items.Clear();
             for (int i = 0; i < pageall; i++)
@@ -308,7 +314,7 @@ namespace lorvazo
         {
             try
             {
-                if (cb_page.Items.Count > 2 && page != Convert.ToInt32(cb_page.SelectedItem.ToString()))
+                if (cb_page.Items.Count > 1 && page != Convert.ToInt32(cb_page.SelectedItem.ToString()))
                 {
                     page = Convert.ToInt32(cb_page.SelectedItem.ToString());
                     dgv_cz_load(page);
@@ -384,6 +390,7 @@ namespace lorvazo
                 {
                     isopen = true;
                     tabControl1.SelectedTab = p;
+                    form_info.Dispose();
                     return;
                 }
             }
