@@ -1,69 +1,69 @@
 public partial class ylb_Class : System.Web.Services.Protocols.SoapHttpClientProtocol {
     
-    private get_lb_users_listCompletedEventHandler ko;
+    private get_lb_users_listCompletedEventHandler get_lb_users_listCompletedHandlers;
     
-    private get_lb_countCompletedEventHandler kp;
+    private get_lb_countCompletedEventHandler get_lb_countCompletedHandlers;
     
-    private get_lb_listCompletedEventHandler kq;
+    private get_lb_listCompletedEventHandler get_lb_listCompletedHandlers;
     
-    private add_lbCompletedEventHandler kr;
+    private add_lbCompletedEventHandler add_lbCompletedHandlers;
     
-    private get_qx_group_listCompletedEventHandler kt;
+    private get_qx_group_listCompletedEventHandler get_qx_group_listCompletedHandlers;
     
-    private get_qx_group_list_byroomCompletedEventHandler ku;
+    private get_qx_group_list_byroomCompletedEventHandler get_qx_group_list_byroomCompletedHandlers;
     
-    private admin_get_lm_listCompletedEventHandler kv;
+    private admin_get_lm_listCompletedEventHandler admin_get_lm_listCompletedHandlers;
     
-    private add_lmCompletedEventHandler kw;
+    private add_lmCompletedEventHandler add_lmCompletedHandlers;
     
-    private update_lmCompletedEventHandler kx;
+    private update_lmCompletedEventHandler update_lmCompletedHandlers;
     
-    private get_lm_paridCompletedEventHandler ky;
+    private get_lm_paridCompletedEventHandler get_lm_paridCompletedHandlers;
     
-    private get_lm_max_idCompletedEventHandler kz;
+    private get_lm_max_idCompletedEventHandler get_lm_max_idCompletedHandlers;
     
-    private get_llrw_list_byusernameCompletedEventHandler la;
+    private get_llrw_list_byusernameCompletedEventHandler get_llrw_list_byusernameCompletedHandlers;
     
-    private add_llrwCompletedEventHandler lb;
+    private add_llrwCompletedEventHandler add_llrwCompletedHandlers;
     
-    private add_llrw_sjCompletedEventHandler lc;
+    private add_llrw_sjCompletedEventHandler add_llrw_sjCompletedHandlers;
     
-    private getmodel_llrwCompletedEventHandler ld;
+    private getmodel_llrwCompletedEventHandler getmodel_llrwCompletedHandlers;
     
-    private del_llrwCompletedEventHandler le;
+    private del_llrwCompletedEventHandler del_llrwCompletedHandlers;
     
-    private del_llrw_nostarCompletedEventHandler lf;
+    private del_llrw_nostarCompletedEventHandler del_llrw_nostarCompletedHandlers;
     
-    private del_llrw_qlCompletedEventHandler lg;
+    private del_llrw_qlCompletedEventHandler del_llrw_qlCompletedHandlers;
     
-    private get_llrw_bzCompletedEventHandler lh;
+    private get_llrw_bzCompletedEventHandler get_llrw_bzCompletedHandlers;
     
-    private update_llrw_bzCompletedEventHandler li;
+    private update_llrw_bzCompletedEventHandler update_llrw_bzCompletedHandlers;
     
-    private update_llrw_isycCompletedEventHandler lj;
+    private update_llrw_isycCompletedEventHandler update_llrw_isycCompletedHandlers;
     
-    private update_phone_llrw_isycCompletedEventHandler lk;
+    private update_phone_llrw_isycCompletedEventHandler update_phone_llrw_isycCompletedHandlers;
     
-    private update_llrw_statusCompletedEventHandler ll;
+    private update_llrw_statusCompletedEventHandler update_llrw_statusCompletedHandlers;
     
-    private update_llrw_status_dangongCompletedEventHandler ln;
+    private update_llrw_status_dangongCompletedEventHandler update_llrw_status_dangongCompletedHandlers;
     
-    private get_llrw_starCompletedEventHandler lo;
+    private get_llrw_starCompletedEventHandler get_llrw_starCompletedHandlers;
     
-    private get_llrw_idCompletedEventHandler lp;
+    private get_llrw_idCompletedEventHandler get_llrw_idCompletedHandlers;
     
-    private get_llrw_id_phoneCompletedEventHandler lr;
+    private get_llrw_id_phoneCompletedEventHandler get_llrw_id_phoneCompletedHandlers;
     
-    private get_llrwCompletedEventHandler ls;
+    private get_llrwCompletedEventHandler get_llrwCompletedHandlers;
     
-    private get_llrw_phoneCompletedEventHandler lt;
+    private get_llrw_phoneCompletedEventHandler get_llrw_phoneCompletedHandlers;
     
-    private update_llrw_sfCompletedEventHandler lu;
+    private update_llrw_sfCompletedEventHandler update_llrw_sfCompletedHandlers;
     
     /// <summary>
     /// Every event in this class uses the same lock-free loop for add and remove. It exists so that
     /// a subscribe or unsubscribe on one thread cannot overwrite a change made at the same moment
-    /// on another. Each event reads and exchanges a field of its own, this.ko here. No two events
+    /// on another. Each event reads and exchanges a field of its own, this.get_lb_users_listCompletedHandlers here. No two events
     /// may share one, because Delegate.Combine throws ArgumentException when its arguments are of
     /// different delegate types.
     /// </summary>
@@ -74,7 +74,7 @@ public partial class ylb_Class : System.Web.Services.Protocols.SoapHttpClientPro
         add {
             // A stale read here does no harm. If another thread has changed the field since, the
             // exchange below fails and returns the current value for the next pass.
-            get_lb_users_listCompletedEventHandler handler = this.ko;
+            get_lb_users_listCompletedEventHandler handler = this.get_lb_users_listCompletedHandlers;
             get_lb_users_listCompletedEventHandler prev;
             // Delegates are immutable, so each pass builds a new instance from the snapshot. The
             // instance other threads may be invoking is never edited in place.
@@ -88,12 +88,12 @@ public partial class ylb_Class : System.Web.Services.Protocols.SoapHttpClientPro
                 // returns what it found there. The loop tests that result with ReferenceEquals,
                 // not ==. For delegates, == compares invocation lists by value, so an equal but
                 // different list could pass as success and a concurrent change would be lost.
-                handler = System.Threading.Interlocked.CompareExchange<get_lb_users_listCompletedEventHandler>(ref this.ko, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_lb_users_listCompletedEventHandler>(ref this.get_lb_users_listCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         // Removal uses the same retry loop; only the combining step differs.
         remove {
-            get_lb_users_listCompletedEventHandler handler = this.ko;
+            get_lb_users_listCompletedEventHandler handler = this.get_lb_users_listCompletedHandlers;
             get_lb_users_listCompletedEventHandler prev;
             do {
                 prev = handler;
@@ -102,716 +102,716 @@ public partial class ylb_Class : System.Web.Services.Protocols.SoapHttpClientPro
                 // unchanged and the exchange rewrites the same instance. Removing the only handler
                 // yields null, so the field is null whenever nobody is subscribed.
                 get_lb_users_listCompletedEventHandler next = ((get_lb_users_listCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_lb_users_listCompletedEventHandler>(ref this.ko, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_lb_users_listCompletedEventHandler>(ref this.get_lb_users_listCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same add and remove loop as get_lb_users_listCompleted, on this.kp. That field must stay
+    /// Same add and remove loop as get_lb_users_listCompleted, on this.get_lb_countCompletedHandlers. That field must stay
     /// separate from every other event's.
     /// </summary>
     public event get_lb_countCompletedEventHandler get_lb_countCompleted {
         add {
-            get_lb_countCompletedEventHandler handler = this.kp;
+            get_lb_countCompletedEventHandler handler = this.get_lb_countCompletedHandlers;
             get_lb_countCompletedEventHandler prev;
             do {
                 prev = handler;
-                // A retry happens only when another thread changed this.kp between the read and
+                // A retry happens only when another thread changed this.get_lb_countCompletedHandlers between the read and
                 // the exchange.
                 get_lb_countCompletedEventHandler next = ((get_lb_countCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_lb_countCompletedEventHandler>(ref this.kp, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_lb_countCompletedEventHandler>(ref this.get_lb_countCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            get_lb_countCompletedEventHandler handler = this.kp;
+            get_lb_countCompletedEventHandler handler = this.get_lb_countCompletedHandlers;
             get_lb_countCompletedEventHandler prev;
             do {
                 prev = handler;
-                // Removing a handler that was never added leaves this.kp as it was, without error.
+                // Removing a handler that was never added leaves this.get_lb_countCompletedHandlers as it was, without error.
                 get_lb_countCompletedEventHandler next = ((get_lb_countCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_lb_countCompletedEventHandler>(ref this.kp, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_lb_countCompletedEventHandler>(ref this.get_lb_countCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.kq; subscribing the same handler twice calls it twice.
+    /// Same loop on this.get_lb_listCompletedHandlers; subscribing the same handler twice calls it twice.
     /// </summary>
     public event get_lb_listCompletedEventHandler get_lb_listCompleted {
         add {
-            get_lb_listCompletedEventHandler handler = this.kq;
+            get_lb_listCompletedEventHandler handler = this.get_lb_listCompletedHandlers;
             get_lb_listCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_lb_listCompletedEventHandler next = ((get_lb_listCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_lb_listCompletedEventHandler>(ref this.kq, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_lb_listCompletedEventHandler>(ref this.get_lb_listCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            get_lb_listCompletedEventHandler handler = this.kq;
+            get_lb_listCompletedEventHandler handler = this.get_lb_listCompletedHandlers;
             get_lb_listCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_lb_listCompletedEventHandler next = ((get_lb_listCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_lb_listCompletedEventHandler>(ref this.kq, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_lb_listCompletedEventHandler>(ref this.get_lb_listCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.kr, so concurrent subscriptions from several threads are all kept.
+    /// Same loop on this.add_lbCompletedHandlers, so concurrent subscriptions from several threads are all kept.
     /// </summary>
     public event add_lbCompletedEventHandler add_lbCompleted {
         add {
-            add_lbCompletedEventHandler handler = this.kr;
+            add_lbCompletedEventHandler handler = this.add_lbCompletedHandlers;
             add_lbCompletedEventHandler prev;
             do {
                 prev = handler;
                 // The combined list runs handlers in the order they were added.
                 add_lbCompletedEventHandler next = ((add_lbCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<add_lbCompletedEventHandler>(ref this.kr, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<add_lbCompletedEventHandler>(ref this.add_lbCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            add_lbCompletedEventHandler handler = this.kr;
+            add_lbCompletedEventHandler handler = this.add_lbCompletedHandlers;
             add_lbCompletedEventHandler prev;
             do {
                 prev = handler;
                 add_lbCompletedEventHandler next = ((add_lbCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<add_lbCompletedEventHandler>(ref this.kr, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<add_lbCompletedEventHandler>(ref this.add_lbCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.kt. Its delegate type must match the field, or the cast and Combine would
+    /// Same loop on this.get_qx_group_listCompletedHandlers. Its delegate type must match the field, or the cast and Combine would
     /// fail.
     /// </summary>
     public event get_qx_group_listCompletedEventHandler get_qx_group_listCompleted {
         add {
-            get_qx_group_listCompletedEventHandler handler = this.kt;
+            get_qx_group_listCompletedEventHandler handler = this.get_qx_group_listCompletedHandlers;
             get_qx_group_listCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_qx_group_listCompletedEventHandler next = ((get_qx_group_listCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_qx_group_listCompletedEventHandler>(ref this.kt, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_qx_group_listCompletedEventHandler>(ref this.get_qx_group_listCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            get_qx_group_listCompletedEventHandler handler = this.kt;
+            get_qx_group_listCompletedEventHandler handler = this.get_qx_group_listCompletedHandlers;
             get_qx_group_listCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_qx_group_listCompletedEventHandler next = ((get_qx_group_listCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_qx_group_listCompletedEventHandler>(ref this.kt, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_qx_group_listCompletedEventHandler>(ref this.get_qx_group_listCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.ku; the field reads null once the last handler is removed.
+    /// Same loop on this.get_qx_group_list_byroomCompletedHandlers; the field reads null once the last handler is removed.
     /// </summary>
     public event get_qx_group_list_byroomCompletedEventHandler get_qx_group_list_byroomCompleted {
         add {
-            get_qx_group_list_byroomCompletedEventHandler handler = this.ku;
+            get_qx_group_list_byroomCompletedEventHandler handler = this.get_qx_group_list_byroomCompletedHandlers;
             get_qx_group_list_byroomCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_qx_group_list_byroomCompletedEventHandler next = ((get_qx_group_list_byroomCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_qx_group_list_byroomCompletedEventHandler>(ref this.ku, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_qx_group_list_byroomCompletedEventHandler>(ref this.get_qx_group_list_byroomCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            get_qx_group_list_byroomCompletedEventHandler handler = this.ku;
+            get_qx_group_list_byroomCompletedEventHandler handler = this.get_qx_group_list_byroomCompletedHandlers;
             get_qx_group_list_byroomCompletedEventHandler prev;
             do {
                 prev = handler;
                 // One Remove takes out only the last matching entry, so a handler added twice
                 // needs two removals.
                 get_qx_group_list_byroomCompletedEventHandler next = ((get_qx_group_list_byroomCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_qx_group_list_byroomCompletedEventHandler>(ref this.ku, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_qx_group_list_byroomCompletedEventHandler>(ref this.get_qx_group_list_byroomCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.kv; ReferenceEquals decides when the exchange took effect.
+    /// Same loop on this.admin_get_lm_listCompletedHandlers; ReferenceEquals decides when the exchange took effect.
     /// </summary>
     public event admin_get_lm_listCompletedEventHandler admin_get_lm_listCompleted {
         add {
-            admin_get_lm_listCompletedEventHandler handler = this.kv;
+            admin_get_lm_listCompletedEventHandler handler = this.admin_get_lm_listCompletedHandlers;
             admin_get_lm_listCompletedEventHandler prev;
             do {
                 prev = handler;
                 admin_get_lm_listCompletedEventHandler next = ((admin_get_lm_listCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<admin_get_lm_listCompletedEventHandler>(ref this.kv, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<admin_get_lm_listCompletedEventHandler>(ref this.admin_get_lm_listCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            admin_get_lm_listCompletedEventHandler handler = this.kv;
+            admin_get_lm_listCompletedEventHandler handler = this.admin_get_lm_listCompletedHandlers;
             admin_get_lm_listCompletedEventHandler prev;
             do {
                 prev = handler;
                 admin_get_lm_listCompletedEventHandler next = ((admin_get_lm_listCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<admin_get_lm_listCompletedEventHandler>(ref this.kv, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<admin_get_lm_listCompletedEventHandler>(ref this.admin_get_lm_listCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.kw; a null value on add or remove changes nothing.
+    /// Same loop on this.add_lmCompletedHandlers; a null value on add or remove changes nothing.
     /// </summary>
     public event add_lmCompletedEventHandler add_lmCompleted {
         add {
-            add_lmCompletedEventHandler handler = this.kw;
+            add_lmCompletedEventHandler handler = this.add_lmCompletedHandlers;
             add_lmCompletedEventHandler prev;
             do {
                 prev = handler;
                 add_lmCompletedEventHandler next = ((add_lmCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<add_lmCompletedEventHandler>(ref this.kw, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<add_lmCompletedEventHandler>(ref this.add_lmCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            add_lmCompletedEventHandler handler = this.kw;
+            add_lmCompletedEventHandler handler = this.add_lmCompletedHandlers;
             add_lmCompletedEventHandler prev;
             do {
                 prev = handler;
                 add_lmCompletedEventHandler next = ((add_lmCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<add_lmCompletedEventHandler>(ref this.kw, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<add_lmCompletedEventHandler>(ref this.add_lmCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.kx; each pass starts from the value CompareExchange returned, not from a
+    /// Same loop on this.update_lmCompletedHandlers; each pass starts from the value CompareExchange returned, not from a
     /// fresh read.
     /// </summary>
     public event update_lmCompletedEventHandler update_lmCompleted {
         add {
-            update_lmCompletedEventHandler handler = this.kx;
+            update_lmCompletedEventHandler handler = this.update_lmCompletedHandlers;
             update_lmCompletedEventHandler prev;
             do {
                 prev = handler;
                 update_lmCompletedEventHandler next = ((update_lmCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<update_lmCompletedEventHandler>(ref this.kx, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<update_lmCompletedEventHandler>(ref this.update_lmCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            update_lmCompletedEventHandler handler = this.kx;
+            update_lmCompletedEventHandler handler = this.update_lmCompletedHandlers;
             update_lmCompletedEventHandler prev;
             do {
                 prev = handler;
                 update_lmCompletedEventHandler next = ((update_lmCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<update_lmCompletedEventHandler>(ref this.kx, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<update_lmCompletedEventHandler>(ref this.update_lmCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.ky; adding and removing can run on any thread without a lock.
+    /// Same loop on this.get_lm_paridCompletedHandlers; adding and removing can run on any thread without a lock.
     /// </summary>
     public event get_lm_paridCompletedEventHandler get_lm_paridCompleted {
         add {
-            get_lm_paridCompletedEventHandler handler = this.ky;
+            get_lm_paridCompletedEventHandler handler = this.get_lm_paridCompletedHandlers;
             get_lm_paridCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_lm_paridCompletedEventHandler next = ((get_lm_paridCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_lm_paridCompletedEventHandler>(ref this.ky, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_lm_paridCompletedEventHandler>(ref this.get_lm_paridCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            get_lm_paridCompletedEventHandler handler = this.ky;
+            get_lm_paridCompletedEventHandler handler = this.get_lm_paridCompletedHandlers;
             get_lm_paridCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_lm_paridCompletedEventHandler next = ((get_lm_paridCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_lm_paridCompletedEventHandler>(ref this.ky, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_lm_paridCompletedEventHandler>(ref this.get_lm_paridCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.kz; an unchanged result from Remove still takes one successful exchange.
+    /// Same loop on this.get_lm_max_idCompletedHandlers; an unchanged result from Remove still takes one successful exchange.
     /// </summary>
     public event get_lm_max_idCompletedEventHandler get_lm_max_idCompleted {
         add {
-            get_lm_max_idCompletedEventHandler handler = this.kz;
+            get_lm_max_idCompletedEventHandler handler = this.get_lm_max_idCompletedHandlers;
             get_lm_max_idCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_lm_max_idCompletedEventHandler next = ((get_lm_max_idCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_lm_max_idCompletedEventHandler>(ref this.kz, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_lm_max_idCompletedEventHandler>(ref this.get_lm_max_idCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            get_lm_max_idCompletedEventHandler handler = this.kz;
+            get_lm_max_idCompletedEventHandler handler = this.get_lm_max_idCompletedHandlers;
             get_lm_max_idCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_lm_max_idCompletedEventHandler next = ((get_lm_max_idCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_lm_max_idCompletedEventHandler>(ref this.kz, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_lm_max_idCompletedEventHandler>(ref this.get_lm_max_idCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.la. The delegate type here must match the field passed to CompareExchange.
+    /// Same loop on this.get_llrw_list_byusernameCompletedHandlers. The delegate type here must match the field passed to CompareExchange.
     /// </summary>
     public event get_llrw_list_byusernameCompletedEventHandler get_llrw_list_byusernameCompleted {
         add {
-            get_llrw_list_byusernameCompletedEventHandler handler = this.la;
+            get_llrw_list_byusernameCompletedEventHandler handler = this.get_llrw_list_byusernameCompletedHandlers;
             get_llrw_list_byusernameCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_llrw_list_byusernameCompletedEventHandler next = ((get_llrw_list_byusernameCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_llrw_list_byusernameCompletedEventHandler>(ref this.la, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_llrw_list_byusernameCompletedEventHandler>(ref this.get_llrw_list_byusernameCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            get_llrw_list_byusernameCompletedEventHandler handler = this.la;
+            get_llrw_list_byusernameCompletedEventHandler handler = this.get_llrw_list_byusernameCompletedHandlers;
             get_llrw_list_byusernameCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_llrw_list_byusernameCompletedEventHandler next = ((get_llrw_list_byusernameCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_llrw_list_byusernameCompletedEventHandler>(ref this.la, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_llrw_list_byusernameCompletedEventHandler>(ref this.get_llrw_list_byusernameCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.lb; concurrent adds and removes are applied one after another, none lost.
+    /// Same loop on this.add_llrwCompletedHandlers; concurrent adds and removes are applied one after another, none lost.
     /// </summary>
     public event add_llrwCompletedEventHandler add_llrwCompleted {
         add {
-            add_llrwCompletedEventHandler handler = this.lb;
+            add_llrwCompletedEventHandler handler = this.add_llrwCompletedHandlers;
             add_llrwCompletedEventHandler prev;
             do {
                 prev = handler;
                 add_llrwCompletedEventHandler next = ((add_llrwCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<add_llrwCompletedEventHandler>(ref this.lb, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<add_llrwCompletedEventHandler>(ref this.add_llrwCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            add_llrwCompletedEventHandler handler = this.lb;
+            add_llrwCompletedEventHandler handler = this.add_llrwCompletedHandlers;
             add_llrwCompletedEventHandler prev;
             do {
                 prev = handler;
                 add_llrwCompletedEventHandler next = ((add_llrwCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<add_llrwCompletedEventHandler>(ref this.lb, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<add_llrwCompletedEventHandler>(ref this.add_llrwCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.lc; duplicate subscriptions stack rather than merge.
+    /// Same loop on this.add_llrw_sjCompletedHandlers; duplicate subscriptions stack rather than merge.
     /// </summary>
     public event add_llrw_sjCompletedEventHandler add_llrw_sjCompleted {
         add {
-            add_llrw_sjCompletedEventHandler handler = this.lc;
+            add_llrw_sjCompletedEventHandler handler = this.add_llrw_sjCompletedHandlers;
             add_llrw_sjCompletedEventHandler prev;
             do {
                 prev = handler;
                 add_llrw_sjCompletedEventHandler next = ((add_llrw_sjCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<add_llrw_sjCompletedEventHandler>(ref this.lc, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<add_llrw_sjCompletedEventHandler>(ref this.add_llrw_sjCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            add_llrw_sjCompletedEventHandler handler = this.lc;
+            add_llrw_sjCompletedEventHandler handler = this.add_llrw_sjCompletedHandlers;
             add_llrw_sjCompletedEventHandler prev;
             do {
                 prev = handler;
                 add_llrw_sjCompletedEventHandler next = ((add_llrw_sjCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<add_llrw_sjCompletedEventHandler>(ref this.lc, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<add_llrw_sjCompletedEventHandler>(ref this.add_llrw_sjCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.ld; removing the only handler sets the field to null.
+    /// Same loop on this.getmodel_llrwCompletedHandlers; removing the only handler sets the field to null.
     /// </summary>
     public event getmodel_llrwCompletedEventHandler getmodel_llrwCompleted {
         add {
-            getmodel_llrwCompletedEventHandler handler = this.ld;
+            getmodel_llrwCompletedEventHandler handler = this.getmodel_llrwCompletedHandlers;
             getmodel_llrwCompletedEventHandler prev;
             do {
                 prev = handler;
                 getmodel_llrwCompletedEventHandler next = ((getmodel_llrwCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<getmodel_llrwCompletedEventHandler>(ref this.ld, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<getmodel_llrwCompletedEventHandler>(ref this.getmodel_llrwCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            getmodel_llrwCompletedEventHandler handler = this.ld;
+            getmodel_llrwCompletedEventHandler handler = this.getmodel_llrwCompletedHandlers;
             getmodel_llrwCompletedEventHandler prev;
             do {
                 prev = handler;
                 getmodel_llrwCompletedEventHandler next = ((getmodel_llrwCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<getmodel_llrwCompletedEventHandler>(ref this.ld, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<getmodel_llrwCompletedEventHandler>(ref this.getmodel_llrwCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.le; a handler that is not subscribed is ignored on remove.
+    /// Same loop on this.del_llrwCompletedHandlers; a handler that is not subscribed is ignored on remove.
     /// </summary>
     public event del_llrwCompletedEventHandler del_llrwCompleted {
         add {
-            del_llrwCompletedEventHandler handler = this.le;
+            del_llrwCompletedEventHandler handler = this.del_llrwCompletedHandlers;
             del_llrwCompletedEventHandler prev;
             do {
                 prev = handler;
                 del_llrwCompletedEventHandler next = ((del_llrwCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<del_llrwCompletedEventHandler>(ref this.le, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<del_llrwCompletedEventHandler>(ref this.del_llrwCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            del_llrwCompletedEventHandler handler = this.le;
+            del_llrwCompletedEventHandler handler = this.del_llrwCompletedHandlers;
             del_llrwCompletedEventHandler prev;
             do {
                 prev = handler;
                 del_llrwCompletedEventHandler next = ((del_llrwCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<del_llrwCompletedEventHandler>(ref this.le, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<del_llrwCompletedEventHandler>(ref this.del_llrwCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.lf; the loop ends only once the exchanged value is the snapshot it was
+    /// Same loop on this.del_llrw_nostarCompletedHandlers; the loop ends only once the exchanged value is the snapshot it was
     /// built from.
     /// </summary>
     public event del_llrw_nostarCompletedEventHandler del_llrw_nostarCompleted {
         add {
-            del_llrw_nostarCompletedEventHandler handler = this.lf;
+            del_llrw_nostarCompletedEventHandler handler = this.del_llrw_nostarCompletedHandlers;
             del_llrw_nostarCompletedEventHandler prev;
             do {
                 prev = handler;
                 del_llrw_nostarCompletedEventHandler next = ((del_llrw_nostarCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<del_llrw_nostarCompletedEventHandler>(ref this.lf, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<del_llrw_nostarCompletedEventHandler>(ref this.del_llrw_nostarCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            del_llrw_nostarCompletedEventHandler handler = this.lf;
+            del_llrw_nostarCompletedEventHandler handler = this.del_llrw_nostarCompletedHandlers;
             del_llrw_nostarCompletedEventHandler prev;
             do {
                 prev = handler;
                 del_llrw_nostarCompletedEventHandler next = ((del_llrw_nostarCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<del_llrw_nostarCompletedEventHandler>(ref this.lf, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<del_llrw_nostarCompletedEventHandler>(ref this.del_llrw_nostarCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.lg; new handlers run after those already present.
+    /// Same loop on this.del_llrw_qlCompletedHandlers; new handlers run after those already present.
     /// </summary>
     public event del_llrw_qlCompletedEventHandler del_llrw_qlCompleted {
         add {
-            del_llrw_qlCompletedEventHandler handler = this.lg;
+            del_llrw_qlCompletedEventHandler handler = this.del_llrw_qlCompletedHandlers;
             del_llrw_qlCompletedEventHandler prev;
             do {
                 prev = handler;
                 del_llrw_qlCompletedEventHandler next = ((del_llrw_qlCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<del_llrw_qlCompletedEventHandler>(ref this.lg, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<del_llrw_qlCompletedEventHandler>(ref this.del_llrw_qlCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            del_llrw_qlCompletedEventHandler handler = this.lg;
+            del_llrw_qlCompletedEventHandler handler = this.del_llrw_qlCompletedHandlers;
             del_llrw_qlCompletedEventHandler prev;
             do {
                 prev = handler;
                 del_llrw_qlCompletedEventHandler next = ((del_llrw_qlCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<del_llrw_qlCompletedEventHandler>(ref this.lg, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<del_llrw_qlCompletedEventHandler>(ref this.del_llrw_qlCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.lh; each event keeps its own field, so subscribers of one event never see
+    /// Same loop on this.get_llrw_bzCompletedHandlers; each event keeps its own field, so subscribers of one event never see
     /// another's completions.
     /// </summary>
     public event get_llrw_bzCompletedEventHandler get_llrw_bzCompleted {
         add {
-            get_llrw_bzCompletedEventHandler handler = this.lh;
+            get_llrw_bzCompletedEventHandler handler = this.get_llrw_bzCompletedHandlers;
             get_llrw_bzCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_llrw_bzCompletedEventHandler next = ((get_llrw_bzCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_llrw_bzCompletedEventHandler>(ref this.lh, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_llrw_bzCompletedEventHandler>(ref this.get_llrw_bzCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            get_llrw_bzCompletedEventHandler handler = this.lh;
+            get_llrw_bzCompletedEventHandler handler = this.get_llrw_bzCompletedHandlers;
             get_llrw_bzCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_llrw_bzCompletedEventHandler next = ((get_llrw_bzCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_llrw_bzCompletedEventHandler>(ref this.lh, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_llrw_bzCompletedEventHandler>(ref this.get_llrw_bzCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.li; adding null is a no-op.
+    /// Same loop on this.update_llrw_bzCompletedHandlers; adding null is a no-op.
     /// </summary>
     public event update_llrw_bzCompletedEventHandler update_llrw_bzCompleted {
         add {
-            update_llrw_bzCompletedEventHandler handler = this.li;
+            update_llrw_bzCompletedEventHandler handler = this.update_llrw_bzCompletedHandlers;
             update_llrw_bzCompletedEventHandler prev;
             do {
                 prev = handler;
                 update_llrw_bzCompletedEventHandler next = ((update_llrw_bzCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<update_llrw_bzCompletedEventHandler>(ref this.li, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<update_llrw_bzCompletedEventHandler>(ref this.update_llrw_bzCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            update_llrw_bzCompletedEventHandler handler = this.li;
+            update_llrw_bzCompletedEventHandler handler = this.update_llrw_bzCompletedHandlers;
             update_llrw_bzCompletedEventHandler prev;
             do {
                 prev = handler;
                 update_llrw_bzCompletedEventHandler next = ((update_llrw_bzCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<update_llrw_bzCompletedEventHandler>(ref this.li, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<update_llrw_bzCompletedEventHandler>(ref this.update_llrw_bzCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.lj; repeated adds need matching repeated removes.
+    /// Same loop on this.update_llrw_isycCompletedHandlers; repeated adds need matching repeated removes.
     /// </summary>
     public event update_llrw_isycCompletedEventHandler update_llrw_isycCompleted {
         add {
-            update_llrw_isycCompletedEventHandler handler = this.lj;
+            update_llrw_isycCompletedEventHandler handler = this.update_llrw_isycCompletedHandlers;
             update_llrw_isycCompletedEventHandler prev;
             do {
                 prev = handler;
                 update_llrw_isycCompletedEventHandler next = ((update_llrw_isycCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<update_llrw_isycCompletedEventHandler>(ref this.lj, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<update_llrw_isycCompletedEventHandler>(ref this.update_llrw_isycCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            update_llrw_isycCompletedEventHandler handler = this.lj;
+            update_llrw_isycCompletedEventHandler handler = this.update_llrw_isycCompletedHandlers;
             update_llrw_isycCompletedEventHandler prev;
             do {
                 prev = handler;
                 update_llrw_isycCompletedEventHandler next = ((update_llrw_isycCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<update_llrw_isycCompletedEventHandler>(ref this.lj, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<update_llrw_isycCompletedEventHandler>(ref this.update_llrw_isycCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.lk; a stale first read costs one extra pass and nothing more.
+    /// Same loop on this.update_phone_llrw_isycCompletedHandlers; a stale first read costs one extra pass and nothing more.
     /// </summary>
     public event update_phone_llrw_isycCompletedEventHandler update_phone_llrw_isycCompleted {
         add {
-            update_phone_llrw_isycCompletedEventHandler handler = this.lk;
+            update_phone_llrw_isycCompletedEventHandler handler = this.update_phone_llrw_isycCompletedHandlers;
             update_phone_llrw_isycCompletedEventHandler prev;
             do {
                 prev = handler;
                 update_phone_llrw_isycCompletedEventHandler next = ((update_phone_llrw_isycCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<update_phone_llrw_isycCompletedEventHandler>(ref this.lk, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<update_phone_llrw_isycCompletedEventHandler>(ref this.update_phone_llrw_isycCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            update_phone_llrw_isycCompletedEventHandler handler = this.lk;
+            update_phone_llrw_isycCompletedEventHandler handler = this.update_phone_llrw_isycCompletedHandlers;
             update_phone_llrw_isycCompletedEventHandler prev;
             do {
                 prev = handler;
                 update_phone_llrw_isycCompletedEventHandler next = ((update_phone_llrw_isycCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<update_phone_llrw_isycCompletedEventHandler>(ref this.lk, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<update_phone_llrw_isycCompletedEventHandler>(ref this.update_phone_llrw_isycCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.ll; when no handler remains, the field holds null, not an empty list.
+    /// Same loop on this.update_llrw_statusCompletedHandlers; when no handler remains, the field holds null, not an empty list.
     /// </summary>
     public event update_llrw_statusCompletedEventHandler update_llrw_statusCompleted {
         add {
-            update_llrw_statusCompletedEventHandler handler = this.ll;
+            update_llrw_statusCompletedEventHandler handler = this.update_llrw_statusCompletedHandlers;
             update_llrw_statusCompletedEventHandler prev;
             do {
                 prev = handler;
                 update_llrw_statusCompletedEventHandler next = ((update_llrw_statusCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<update_llrw_statusCompletedEventHandler>(ref this.ll, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<update_llrw_statusCompletedEventHandler>(ref this.update_llrw_statusCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            update_llrw_statusCompletedEventHandler handler = this.ll;
+            update_llrw_statusCompletedEventHandler handler = this.update_llrw_statusCompletedHandlers;
             update_llrw_statusCompletedEventHandler prev;
             do {
                 prev = handler;
                 update_llrw_statusCompletedEventHandler next = ((update_llrw_statusCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<update_llrw_statusCompletedEventHandler>(ref this.ll, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<update_llrw_statusCompletedEventHandler>(ref this.update_llrw_statusCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.ln. Its field must not be shared with any other event in the class.
+    /// Same loop on this.update_llrw_status_dangongCompletedHandlers. Its field must not be shared with any other event in the class.
     /// </summary>
     public event update_llrw_status_dangongCompletedEventHandler update_llrw_status_dangongCompleted {
         add {
-            update_llrw_status_dangongCompletedEventHandler handler = this.ln;
+            update_llrw_status_dangongCompletedEventHandler handler = this.update_llrw_status_dangongCompletedHandlers;
             update_llrw_status_dangongCompletedEventHandler prev;
             do {
                 prev = handler;
                 update_llrw_status_dangongCompletedEventHandler next = ((update_llrw_status_dangongCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<update_llrw_status_dangongCompletedEventHandler>(ref this.ln, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<update_llrw_status_dangongCompletedEventHandler>(ref this.update_llrw_status_dangongCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            update_llrw_status_dangongCompletedEventHandler handler = this.ln;
+            update_llrw_status_dangongCompletedEventHandler handler = this.update_llrw_status_dangongCompletedHandlers;
             update_llrw_status_dangongCompletedEventHandler prev;
             do {
                 prev = handler;
                 update_llrw_status_dangongCompletedEventHandler next = ((update_llrw_status_dangongCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<update_llrw_status_dangongCompletedEventHandler>(ref this.ln, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<update_llrw_status_dangongCompletedEventHandler>(ref this.update_llrw_status_dangongCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.lo; ReferenceEquals avoids treating an equal but different list as
+    /// Same loop on this.get_llrw_starCompletedHandlers; ReferenceEquals avoids treating an equal but different list as
     /// success.
     /// </summary>
     public event get_llrw_starCompletedEventHandler get_llrw_starCompleted {
         add {
-            get_llrw_starCompletedEventHandler handler = this.lo;
+            get_llrw_starCompletedEventHandler handler = this.get_llrw_starCompletedHandlers;
             get_llrw_starCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_llrw_starCompletedEventHandler next = ((get_llrw_starCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_llrw_starCompletedEventHandler>(ref this.lo, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_llrw_starCompletedEventHandler>(ref this.get_llrw_starCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            get_llrw_starCompletedEventHandler handler = this.lo;
+            get_llrw_starCompletedEventHandler handler = this.get_llrw_starCompletedHandlers;
             get_llrw_starCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_llrw_starCompletedEventHandler next = ((get_llrw_starCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_llrw_starCompletedEventHandler>(ref this.lo, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_llrw_starCompletedEventHandler>(ref this.get_llrw_starCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.lp; the snapshot is never edited, only replaced.
+    /// Same loop on this.get_llrw_idCompletedHandlers; the snapshot is never edited, only replaced.
     /// </summary>
     public event get_llrw_idCompletedEventHandler get_llrw_idCompleted {
         add {
-            get_llrw_idCompletedEventHandler handler = this.lp;
+            get_llrw_idCompletedEventHandler handler = this.get_llrw_idCompletedHandlers;
             get_llrw_idCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_llrw_idCompletedEventHandler next = ((get_llrw_idCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_llrw_idCompletedEventHandler>(ref this.lp, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_llrw_idCompletedEventHandler>(ref this.get_llrw_idCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            get_llrw_idCompletedEventHandler handler = this.lp;
+            get_llrw_idCompletedEventHandler handler = this.get_llrw_idCompletedHandlers;
             get_llrw_idCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_llrw_idCompletedEventHandler next = ((get_llrw_idCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_llrw_idCompletedEventHandler>(ref this.lp, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_llrw_idCompletedEventHandler>(ref this.get_llrw_idCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.lr; unsubscribing an absent handler leaves the list untouched.
+    /// Same loop on this.get_llrw_id_phoneCompletedHandlers; unsubscribing an absent handler leaves the list untouched.
     /// </summary>
     public event get_llrw_id_phoneCompletedEventHandler get_llrw_id_phoneCompleted {
         add {
-            get_llrw_id_phoneCompletedEventHandler handler = this.lr;
+            get_llrw_id_phoneCompletedEventHandler handler = this.get_llrw_id_phoneCompletedHandlers;
             get_llrw_id_phoneCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_llrw_id_phoneCompletedEventHandler next = ((get_llrw_id_phoneCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_llrw_id_phoneCompletedEventHandler>(ref this.lr, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_llrw_id_phoneCompletedEventHandler>(ref this.get_llrw_id_phoneCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            get_llrw_id_phoneCompletedEventHandler handler = this.lr;
+            get_llrw_id_phoneCompletedEventHandler handler = this.get_llrw_id_phoneCompletedHandlers;
             get_llrw_id_phoneCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_llrw_id_phoneCompletedEventHandler next = ((get_llrw_id_phoneCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_llrw_id_phoneCompletedEventHandler>(ref this.lr, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_llrw_id_phoneCompletedEventHandler>(ref this.get_llrw_id_phoneCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.ls; a handler added twice is invoked twice.
+    /// Same loop on this.get_llrwCompletedHandlers; a handler added twice is invoked twice.
     /// </summary>
     public event get_llrwCompletedEventHandler get_llrwCompleted {
         add {
-            get_llrwCompletedEventHandler handler = this.ls;
+            get_llrwCompletedEventHandler handler = this.get_llrwCompletedHandlers;
             get_llrwCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_llrwCompletedEventHandler next = ((get_llrwCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_llrwCompletedEventHandler>(ref this.ls, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_llrwCompletedEventHandler>(ref this.get_llrwCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            get_llrwCompletedEventHandler handler = this.ls;
+            get_llrwCompletedEventHandler handler = this.get_llrwCompletedHandlers;
             get_llrwCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_llrwCompletedEventHandler next = ((get_llrwCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_llrwCompletedEventHandler>(ref this.ls, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_llrwCompletedEventHandler>(ref this.get_llrwCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.lt; removal takes out the most recent matching entry first.
+    /// Same loop on this.get_llrw_phoneCompletedHandlers; removal takes out the most recent matching entry first.
     /// </summary>
     public event get_llrw_phoneCompletedEventHandler get_llrw_phoneCompleted {
         add {
-            get_llrw_phoneCompletedEventHandler handler = this.lt;
+            get_llrw_phoneCompletedEventHandler handler = this.get_llrw_phoneCompletedHandlers;
             get_llrw_phoneCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_llrw_phoneCompletedEventHandler next = ((get_llrw_phoneCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_llrw_phoneCompletedEventHandler>(ref this.lt, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_llrw_phoneCompletedEventHandler>(ref this.get_llrw_phoneCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            get_llrw_phoneCompletedEventHandler handler = this.lt;
+            get_llrw_phoneCompletedEventHandler handler = this.get_llrw_phoneCompletedHandlers;
             get_llrw_phoneCompletedEventHandler prev;
             do {
                 prev = handler;
                 get_llrw_phoneCompletedEventHandler next = ((get_llrw_phoneCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<get_llrw_phoneCompletedEventHandler>(ref this.lt, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<get_llrw_phoneCompletedEventHandler>(ref this.get_llrw_phoneCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }
     
     /// <summary>
-    /// Same loop on this.lu; the exchange succeeds only if no other thread changed the field in
+    /// Same loop on this.update_llrw_sfCompletedHandlers; the exchange succeeds only if no other thread changed the field in
     /// between.
     /// </summary>
     public event update_llrw_sfCompletedEventHandler update_llrw_sfCompleted {
         add {
-            update_llrw_sfCompletedEventHandler handler = this.lu;
+            update_llrw_sfCompletedEventHandler handler = this.update_llrw_sfCompletedHandlers;
             update_llrw_sfCompletedEventHandler prev;
             do {
                 prev = handler;
                 update_llrw_sfCompletedEventHandler next = ((update_llrw_sfCompletedEventHandler)(System.Delegate.Combine(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<update_llrw_sfCompletedEventHandler>(ref this.lu, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<update_llrw_sfCompletedEventHandler>(ref this.update_llrw_sfCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
         remove {
-            update_llrw_sfCompletedEventHandler handler = this.lu;
+            update_llrw_sfCompletedEventHandler handler = this.update_llrw_sfCompletedHandlers;
             update_llrw_sfCompletedEventHandler prev;
             do {
                 prev = handler;
                 update_llrw_sfCompletedEventHandler next = ((update_llrw_sfCompletedEventHandler)(System.Delegate.Remove(prev, value)));
-                handler = System.Threading.Interlocked.CompareExchange<update_llrw_sfCompletedEventHandler>(ref this.lu, next, prev);
+                handler = System.Threading.Interlocked.CompareExchange<update_llrw_sfCompletedEventHandler>(ref this.update_llrw_sfCompletedHandlers, next, prev);
             } while ((object.ReferenceEquals(handler, prev) == false));
         }
     }

@@ -18,65 +18,65 @@
 [System.Web.Services.WebServiceBindingAttribute(Name="ylb_ClassSoap", Namespace="http://tempuri.org/")]
 public partial class ylb_Class : System.Web.Services.Protocols.SoapHttpClientProtocol {
     
-    private add_qx_usersCompletedEventHandler hx;
+    private add_qx_usersCompletedEventHandler add_qx_usersCompletedHandlers;
     
-    private get_qx_users_listCompletedEventHandler hy;
+    private get_qx_users_listCompletedEventHandler get_qx_users_listCompletedHandlers;
     
-    private get_users_level5CompletedEventHandler hz;
+    private get_users_level5CompletedEventHandler get_users_level5CompletedHandlers;
     
-    private add_yzmCompletedEventHandler ia;
+    private add_yzmCompletedEventHandler add_yzmCompletedHandlers;
     
-    private get_yzmCompletedEventHandler ib;
+    private get_yzmCompletedEventHandler get_yzmCompletedHandlers;
     
-    private get_yzm_listCompletedEventHandler ie;
+    private get_yzm_listCompletedEventHandler get_yzm_listCompletedHandlers;
     
-    private search_yzm_listCompletedEventHandler ig;
+    private search_yzm_listCompletedEventHandler search_yzm_listCompletedHandlers;
     
-    private get_cz_listCompletedEventHandler ih;
+    private get_cz_listCompletedEventHandler get_cz_listCompletedHandlers;
     
-    private get_cz_list_countCompletedEventHandler ii;
+    private get_cz_list_countCompletedEventHandler get_cz_list_countCompletedHandlers;
     
-    private add_czCompletedEventHandler ij;
+    private add_czCompletedEventHandler add_czCompletedHandlers;
     
-    private add_jf_czCompletedEventHandler ik;
+    private add_jf_czCompletedEventHandler add_jf_czCompletedHandlers;
     
-    private get_jf_cz_listCompletedEventHandler il;
+    private get_jf_cz_listCompletedEventHandler get_jf_cz_listCompletedHandlers;
     
-    private get_jf_cz_list_countCompletedEventHandler im;
+    private get_jf_cz_list_countCompletedEventHandler get_jf_cz_list_countCompletedHandlers;
     
-    private get_room_jfCompletedEventHandler io;
+    private get_room_jfCompletedEventHandler get_room_jfCompletedHandlers;
     
-    private get_dl_money_listCompletedEventHandler iq;
+    private get_dl_money_listCompletedEventHandler get_dl_money_listCompletedHandlers;
     
-    private get_dl_money_countCompletedEventHandler ir;
+    private get_dl_money_countCompletedEventHandler get_dl_money_countCompletedHandlers;
     
-    private dl_txCompletedEventHandler it;
+    private dl_txCompletedEventHandler dl_txCompletedHandlers;
     
-    private get_dl_tx_listCompletedEventHandler iu;
+    private get_dl_tx_listCompletedEventHandler get_dl_tx_listCompletedHandlers;
     
-    private admin_dl_money_listCompletedEventHandler iv;
+    private admin_dl_money_listCompletedEventHandler admin_dl_money_listCompletedHandlers;
     
-    private admin_dz_moneyCompletedEventHandler iw;
+    private admin_dz_moneyCompletedEventHandler admin_dz_moneyCompletedHandlers;
     
-    private admin_del_dl_moneyCompletedEventHandler iz;
+    private admin_del_dl_moneyCompletedEventHandler admin_del_dl_moneyCompletedHandlers;
     
-    private admin_dl_money_info_listCompletedEventHandler ja;
+    private admin_dl_money_info_listCompletedEventHandler admin_dl_money_info_listCompletedHandlers;
     
-    private admin_dl_listCompletedEventHandler jb;
+    private admin_dl_listCompletedEventHandler admin_dl_listCompletedHandlers;
     
-    private admin_dl_money_info_list_countCompletedEventHandler jc;
+    private admin_dl_money_info_list_countCompletedEventHandler admin_dl_money_info_list_countCompletedHandlers;
     
-    private add_dlCompletedEventHandler jd;
+    private add_dlCompletedEventHandler add_dlCompletedHandlers;
     
-    private update_dlCompletedEventHandler je;
+    private update_dlCompletedEventHandler update_dlCompletedHandlers;
     
-    private is_dlCompletedEventHandler jf;
+    private is_dlCompletedEventHandler is_dlCompletedHandlers;
     
-    private add_smsCompletedEventHandler jg;
+    private add_smsCompletedEventHandler add_smsCompletedHandlers;
     
-    private update_users_smsCompletedEventHandler jh;
+    private update_users_smsCompletedEventHandler update_users_smsCompletedHandlers;
     
-    private get_users_jfCompletedEventHandler ji;
+    private get_users_jfCompletedEventHandler get_users_jfCompletedHandlers;
     
     /// <remarks/>
     public ylb_Class(string url) {
@@ -152,182 +152,182 @@ public partial class ylb_Class : System.Web.Services.Protocols.SoapHttpClientPro
     
     /// <remarks/>
     public event add_qx_usersCompletedEventHandler add_qx_usersCompleted {
-        add { AddHandler(ref hx, value); }
-        remove { RemoveHandler(ref hx, value); }
+        add { AddHandler(ref add_qx_usersCompletedHandlers, value); }
+        remove { RemoveHandler(ref add_qx_usersCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event get_qx_users_listCompletedEventHandler get_qx_users_listCompleted {
-        add { AddHandler(ref hy, value); }
-        remove { RemoveHandler(ref hy, value); }
+        add { AddHandler(ref get_qx_users_listCompletedHandlers, value); }
+        remove { RemoveHandler(ref get_qx_users_listCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event get_users_level5CompletedEventHandler get_users_level5Completed {
-        add { AddHandler(ref hz, value); }
-        remove { RemoveHandler(ref hz, value); }
+        add { AddHandler(ref get_users_level5CompletedHandlers, value); }
+        remove { RemoveHandler(ref get_users_level5CompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event add_yzmCompletedEventHandler add_yzmCompleted {
-        add { AddHandler(ref ia, value); }
-        remove { RemoveHandler(ref ia, value); }
+        add { AddHandler(ref add_yzmCompletedHandlers, value); }
+        remove { RemoveHandler(ref add_yzmCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event get_yzmCompletedEventHandler get_yzmCompleted {
-        add { AddHandler(ref ib, value); }
-        remove { RemoveHandler(ref ib, value); }
+        add { AddHandler(ref get_yzmCompletedHandlers, value); }
+        remove { RemoveHandler(ref get_yzmCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event get_yzm_listCompletedEventHandler get_yzm_listCompleted {
-        add { AddHandler(ref ie, value); }
-        remove { RemoveHandler(ref ie, value); }
+        add { AddHandler(ref get_yzm_listCompletedHandlers, value); }
+        remove { RemoveHandler(ref get_yzm_listCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event search_yzm_listCompletedEventHandler search_yzm_listCompleted {
-        add { AddHandler(ref ig, value); }
-        remove { RemoveHandler(ref ig, value); }
+        add { AddHandler(ref search_yzm_listCompletedHandlers, value); }
+        remove { RemoveHandler(ref search_yzm_listCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event get_cz_listCompletedEventHandler get_cz_listCompleted {
-        add { AddHandler(ref ih, value); }
-        remove { RemoveHandler(ref ih, value); }
+        add { AddHandler(ref get_cz_listCompletedHandlers, value); }
+        remove { RemoveHandler(ref get_cz_listCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event get_cz_list_countCompletedEventHandler get_cz_list_countCompleted {
-        add { AddHandler(ref ii, value); }
-        remove { RemoveHandler(ref ii, value); }
+        add { AddHandler(ref get_cz_list_countCompletedHandlers, value); }
+        remove { RemoveHandler(ref get_cz_list_countCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event add_czCompletedEventHandler add_czCompleted {
-        add { AddHandler(ref ij, value); }
-        remove { RemoveHandler(ref ij, value); }
+        add { AddHandler(ref add_czCompletedHandlers, value); }
+        remove { RemoveHandler(ref add_czCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event add_jf_czCompletedEventHandler add_jf_czCompleted {
-        add { AddHandler(ref ik, value); }
-        remove { RemoveHandler(ref ik, value); }
+        add { AddHandler(ref add_jf_czCompletedHandlers, value); }
+        remove { RemoveHandler(ref add_jf_czCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event get_jf_cz_listCompletedEventHandler get_jf_cz_listCompleted {
-        add { AddHandler(ref il, value); }
-        remove { RemoveHandler(ref il, value); }
+        add { AddHandler(ref get_jf_cz_listCompletedHandlers, value); }
+        remove { RemoveHandler(ref get_jf_cz_listCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event get_jf_cz_list_countCompletedEventHandler get_jf_cz_list_countCompleted {
-        add { AddHandler(ref im, value); }
-        remove { RemoveHandler(ref im, value); }
+        add { AddHandler(ref get_jf_cz_list_countCompletedHandlers, value); }
+        remove { RemoveHandler(ref get_jf_cz_list_countCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event get_room_jfCompletedEventHandler get_room_jfCompleted {
-        add { AddHandler(ref io, value); }
-        remove { RemoveHandler(ref io, value); }
+        add { AddHandler(ref get_room_jfCompletedHandlers, value); }
+        remove { RemoveHandler(ref get_room_jfCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event get_dl_money_listCompletedEventHandler get_dl_money_listCompleted {
-        add { AddHandler(ref iq, value); }
-        remove { RemoveHandler(ref iq, value); }
+        add { AddHandler(ref get_dl_money_listCompletedHandlers, value); }
+        remove { RemoveHandler(ref get_dl_money_listCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event get_dl_money_countCompletedEventHandler get_dl_money_countCompleted {
-        add { AddHandler(ref ir, value); }
-        remove { RemoveHandler(ref ir, value); }
+        add { AddHandler(ref get_dl_money_countCompletedHandlers, value); }
+        remove { RemoveHandler(ref get_dl_money_countCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event dl_txCompletedEventHandler dl_txCompleted {
-        add { AddHandler(ref it, value); }
-        remove { RemoveHandler(ref it, value); }
+        add { AddHandler(ref dl_txCompletedHandlers, value); }
+        remove { RemoveHandler(ref dl_txCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event get_dl_tx_listCompletedEventHandler get_dl_tx_listCompleted {
-        add { AddHandler(ref iu, value); }
-        remove { RemoveHandler(ref iu, value); }
+        add { AddHandler(ref get_dl_tx_listCompletedHandlers, value); }
+        remove { RemoveHandler(ref get_dl_tx_listCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event admin_dl_money_listCompletedEventHandler admin_dl_money_listCompleted {
-        add { AddHandler(ref iv, value); }
-        remove { RemoveHandler(ref iv, value); }
+        add { AddHandler(ref admin_dl_money_listCompletedHandlers, value); }
+        remove { RemoveHandler(ref admin_dl_money_listCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event admin_dz_moneyCompletedEventHandler admin_dz_moneyCompleted {
-        add { AddHandler(ref iw, value); }
-        remove { RemoveHandler(ref iw, value); }
+        add { AddHandler(ref admin_dz_moneyCompletedHandlers, value); }
+        remove { RemoveHandler(ref admin_dz_moneyCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event admin_del_dl_moneyCompletedEventHandler admin_del_dl_moneyCompleted {
-        add { AddHandler(ref iz, value); }
-        remove { RemoveHandler(ref iz, value); }
+        add { AddHandler(ref admin_del_dl_moneyCompletedHandlers, value); }
+        remove { RemoveHandler(ref admin_del_dl_moneyCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event admin_dl_money_info_listCompletedEventHandler admin_dl_money_info_listCompleted {
-        add { AddHandler(ref ja, value); }
-        remove { RemoveHandler(ref ja, value); }
+        add { AddHandler(ref admin_dl_money_info_listCompletedHandlers, value); }
+        remove { RemoveHandler(ref admin_dl_money_info_listCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event admin_dl_listCompletedEventHandler admin_dl_listCompleted {
-        add { AddHandler(ref jb, value); }
-        remove { RemoveHandler(ref jb, value); }
+        add { AddHandler(ref admin_dl_listCompletedHandlers, value); }
+        remove { RemoveHandler(ref admin_dl_listCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event admin_dl_money_info_list_countCompletedEventHandler admin_dl_money_info_list_countCompleted {
-        add { AddHandler(ref jc, value); }
-        remove { RemoveHandler(ref jc, value); }
+        add { AddHandler(ref admin_dl_money_info_list_countCompletedHandlers, value); }
+        remove { RemoveHandler(ref admin_dl_money_info_list_countCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event add_dlCompletedEventHandler add_dlCompleted {
-        add { AddHandler(ref jd, value); }
-        remove { RemoveHandler(ref jd, value); }
+        add { AddHandler(ref add_dlCompletedHandlers, value); }
+        remove { RemoveHandler(ref add_dlCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event update_dlCompletedEventHandler update_dlCompleted {
-        add { AddHandler(ref je, value); }
-        remove { RemoveHandler(ref je, value); }
+        add { AddHandler(ref update_dlCompletedHandlers, value); }
+        remove { RemoveHandler(ref update_dlCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event is_dlCompletedEventHandler is_dlCompleted {
-        add { AddHandler(ref jf, value); }
-        remove { RemoveHandler(ref jf, value); }
+        add { AddHandler(ref is_dlCompletedHandlers, value); }
+        remove { RemoveHandler(ref is_dlCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event add_smsCompletedEventHandler add_smsCompleted {
-        add { AddHandler(ref jg, value); }
-        remove { RemoveHandler(ref jg, value); }
+        add { AddHandler(ref add_smsCompletedHandlers, value); }
+        remove { RemoveHandler(ref add_smsCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event update_users_smsCompletedEventHandler update_users_smsCompleted {
-        add { AddHandler(ref jh, value); }
-        remove { RemoveHandler(ref jh, value); }
+        add { AddHandler(ref update_users_smsCompletedHandlers, value); }
+        remove { RemoveHandler(ref update_users_smsCompletedHandlers, value); }
     }
     
     /// <remarks/>
     public event get_users_jfCompletedEventHandler get_users_jfCompleted {
-        add { AddHandler(ref ji, value); }
-        remove { RemoveHandler(ref ji, value); }
+        add { AddHandler(ref get_users_jfCompletedHandlers, value); }
+        remove { RemoveHandler(ref get_users_jfCompletedHandlers, value); }
     }
 }
 
